@@ -1,0 +1,21 @@
+using System;
+
+namespace MELRERO.AllPurpose.ApplicationBusinessFrameworks.Components.Concrete
+{
+	public class ActionActivatable : IActivatable
+	{
+		public ActionActivatable(Action activateAction)
+		{
+			this.activateAction = activateAction;
+		}
+
+		public void Activate()
+		{
+			// The delegate runs on every call, so repeated activations repeat its effects; a null
+			// action makes this throw.
+			this.activateAction();
+		}
+
+		private Action activateAction;
+	}
+}

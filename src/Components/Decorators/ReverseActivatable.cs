@@ -1,0 +1,20 @@
+namespace MELRERO.AllPurpose.ApplicationBusinessFrameworks.Components.Decorators
+{
+	/// <summary>
+	/// Adapts a deactivatable so that activating this object deactivates the wrapped one instead.
+	/// </summary>
+	public class ReverseActivatable : IActivatable
+	{
+		public ReverseActivatable(IDeactivatable deactivatable)
+		{
+			this.deactivatable = deactivatable;
+		}
+
+		public void Activate()
+		{
+			this.deactivatable.Deactivate();
+		}
+
+		private IDeactivatable deactivatable;
+	}
+}

@@ -1,0 +1,20 @@
+namespace MELRERO.AllPurpose.ApplicationBusinessFrameworks.Components.Decorators
+{
+	/// <summary>
+	/// Adapts an activatable so that deactivating this object activates the wrapped one instead.
+	/// </summary>
+	public class ReverseDeactivatable : IDeactivatable
+	{
+		public ReverseDeactivatable(IActivatable activatable)
+		{
+			this.activatable = activatable;
+		}
+
+		public void Deactivate()
+		{
+			this.activatable.Activate();
+		}
+
+		private IActivatable activatable;
+	}
+}
