@@ -1,4 +1,5 @@
 using System;
+using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -11,7 +12,7 @@ namespace MELRERO.AllPurpose.ApplicationBusinessFrameworks
     public class ISave<TEntity> : Il2CppObjectBase
     {
         /// <summary>
-        /// Resolved here, but this wrapper has no managed method that calls it.
+        /// Resolved once per closed TEntity by the static constructor below.
         /// </summary>
         private static readonly IntPtr NativeMethodInfoPtr_Save_Public_Abstract_Virtual_New_Void_TEntity_0;
 
@@ -21,6 +22,17 @@ namespace MELRERO.AllPurpose.ApplicationBusinessFrameworks
             // pointer for TEntity.
             Il2CppClassPointerStore<ISave<TEntity>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("ST.AllPurpose.ABR.dll", "ST.AllPurpose.ApplicationBusinessFrameworks", "ISave`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TEntity>.NativeClassPtr)) })).TypeHandle.value);
             NativeMethodInfoPtr_Save_Public_Abstract_Virtual_New_Void_TEntity_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ISave<TEntity>>.NativeClassPtr, 100663303);
+        }
+
+        [CallerCount(0)]
+        public unsafe virtual void Save(TEntity entity)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr = default(IntPtr);
+            void** ptr = stackalloc void*[1];
+            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)entity);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Save_Public_Abstract_Virtual_New_Void_TEntity_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
         public ISave(IntPtr pointer)

@@ -5,11 +5,12 @@ namespace MELRERO.AllPurpose.ApplicationBusinessFrameworks.Components.Concrete
 	public class ActionActivatable : IActivatable
 	{
 		public ActionActivatable(Action activateAction)
+			: base(IntPtr.Zero)
 		{
 			this.activateAction = activateAction;
 		}
 
-		public void Activate()
+		public override void Activate()
 		{
 			// The delegate runs on every call, so repeated activations repeat its effects; a null
 			// action makes this throw.

@@ -1,3 +1,5 @@
+using System;
+
 namespace MELRERO.AllPurpose.ApplicationBusinessFrameworks.Components.Decorators
 {
 	/// <summary>
@@ -6,11 +8,12 @@ namespace MELRERO.AllPurpose.ApplicationBusinessFrameworks.Components.Decorators
 	public class ReverseActivatable : IActivatable
 	{
 		public ReverseActivatable(IDeactivatable deactivatable)
+			: base(IntPtr.Zero)
 		{
 			this.deactivatable = deactivatable;
 		}
 
-		public void Activate()
+		public override void Activate()
 		{
 			this.deactivatable.Deactivate();
 		}

@@ -1,3 +1,5 @@
+using System;
+
 namespace MELRERO.AllPurpose.ApplicationBusinessFrameworks.Components.Decorators
 {
 	/// <summary>
@@ -6,11 +8,12 @@ namespace MELRERO.AllPurpose.ApplicationBusinessFrameworks.Components.Decorators
 	public class ReverseDeactivatable : IDeactivatable
 	{
 		public ReverseDeactivatable(IActivatable activatable)
+			: base(IntPtr.Zero)
 		{
 			this.activatable = activatable;
 		}
 
-		public void Deactivate()
+		public override void Deactivate()
 		{
 			this.activatable.Activate();
 		}
