@@ -21,10 +21,11 @@ namespace Il2CppInterop.Runtime.Runtime
     internal class Il2CppClassInfo
     {
         internal string Image, Namespace, Name;
-        internal int Size;
         internal Dictionary<string, IntPtr> Fields = new Dictionary<string, IntPtr>();
         internal List<Il2CppMethodInfo> Methods = new List<Il2CppMethodInfo>();
         internal IntPtr Pointer, TypePointer;
+
+        internal int Size => GameAssembly.HeaderSize + 8 * Fields.Count;
     }
 
     internal class Il2CppMethodInfo
@@ -59,7 +60,7 @@ namespace Il2CppInterop.Runtime.Runtime
         /// </summary>
         public static IntPtr DefineClass(string image, string namespaze, string name, params string[] fields)
         {
-            Il2CppClassInfo klass = new Il2CppClassInfo { Image = image, Namespace = namespaze, Name = name, Size = HeaderSize + 8 * fields.Length };
+            Il2CppClassInfo klass = new Il2CppClassInfo { Image = image, Namespace = namespaze, Name = name };
             for (int i = 0; i < fields.Length; i++)
                 klass.Fields[fields[i]] = Handle(new Il2CppFieldInfo { Offset = HeaderSize + 8 * i });
             klass.Pointer = Handle(klass);
