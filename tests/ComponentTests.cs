@@ -26,7 +26,9 @@ public class ComponentTests
         bool deactivated = false;
         ActionDeactivatable native = new ActionDeactivatable((System.Action)(() => deactivated = true));
 
-        new ReverseActivatable(new IDeactivatable(native.Pointer)).Activate();
+        IActivatable activatable = new ReverseActivatable(new IDeactivatable(native.Pointer));
+
+        activatable.Activate();
 
         Assert.True(deactivated);
     }
