@@ -31,7 +31,7 @@ namespace MELRERO.AllPurpose.ApplicationBusinessFrameworks
             // Checked before unboxing so a failed call never reads from an invalid result.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // Reads the bool straight out of the boxed native value.
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
 
         public IPredicate(IntPtr pointer)

@@ -18,12 +18,12 @@ public class ActionDeactivatable : Il2CppSystem.Object
     public unsafe ActionDeactivatable(Il2CppSystem.Action activateAction)
     : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ActionDeactivatable>.NativeClassPtr))
     {
-        nint num = global::System.IntPtr.Zero;
+        nint num = IntPtr.Zero;
         void** intPtr = stackalloc void*[1];
-        *((IntPtr*)intPtr) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)activateAction);
+        *((IntPtr*)intPtr) = IL2CPP.Il2CppObjectBaseToPtr(activateAction);
         // The native constructor runs on the object allocated by the chained constructor; a null
         // action is passed as a zero pointer.
-        nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref num);
+        nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref num);
         // Any exception thrown natively is surfaced here as a managed exception rather than
         // ignored.
         Il2CppException.RaiseExceptionIfNecessary(num);
@@ -33,11 +33,11 @@ public class ActionDeactivatable : Il2CppSystem.Object
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public virtual unsafe void Deactivate()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint num = default(nint);
         void** intPtr = null;
         // No arguments are passed, so the argument array stays null.
-        nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deactivate_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref num);
+        nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deactivate_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -63,7 +63,7 @@ public class ActionDeactivatable : Il2CppSystem.Object
     {
         get
         {
-            nint address = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_activateAction));
+            nint address = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_activateAction));
             nint pointer = *(nint*)address;
             // A zero field reads back as null, so an unset action never yields a wrapper around a
             // null pointer.
@@ -71,11 +71,11 @@ public class ActionDeactivatable : Il2CppSystem.Object
         }
         set
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The write barrier is needed so the native garbage collector sees the new reference;
             // a plain pointer store could let the action be collected while still referenced. A
             // null value stores a zero pointer.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_activateAction)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_activateAction)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

@@ -25,9 +25,9 @@ namespace MELRERO.AllPurpose.ApplicationBusinessFrameworks.Components.Concrete
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr objectPointer = default;
-            IntPtr* intPtr = null;
+            void** intPtr = null;
             // The argument pointer is null because Deactivate takes no parameters.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deactivate_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref objectPointer);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deactivate_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref objectPointer);
             // Native exceptions arrive only through objectPointer, so without this check failures
             // would pass silently.
             Il2CppException.RaiseExceptionIfNecessary(objectPointer);
@@ -43,8 +43,8 @@ namespace MELRERO.AllPurpose.ApplicationBusinessFrameworks.Components.Concrete
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NullDeactivatable>.NativeClassPtr))
         {
             IntPtr objectPointer = default;
-            IntPtr* intPtr = null;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref objectPointer);
+            void** intPtr = null;
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref objectPointer);
             Il2CppException.RaiseExceptionIfNecessary(objectPointer);
         }
 
