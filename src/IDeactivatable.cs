@@ -31,7 +31,7 @@ namespace MELRERO.AllPurpose.ApplicationBusinessFrameworks
             void** ptr = null;
             // The call goes through the virtual method of the concrete native object, because an
             // interface slot has no body of its own.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Deactivate_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Deactivate_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
             // Without this check a native failure would pass silently, since invoke returns
             // normally.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);

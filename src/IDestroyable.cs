@@ -29,7 +29,7 @@ namespace MELRERO.AllPurpose.ApplicationBusinessFrameworks
             void** ptr = null;
             // The override is resolved on the receiver first, so each implementer runs its own
             // Destroy.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Destroy_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Destroy_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
             // Turns any exception raised natively into a managed one before returning.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }

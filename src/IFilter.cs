@@ -34,9 +34,8 @@ namespace MELRERO.AllPurpose.ApplicationBusinessFrameworks
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(candidates);
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Filter_Public_Abstract_Virtual_New_IEnumerable_1_Type_IEnumerable_1_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr3 = intPtr2;
             // A null native result comes back as null, not as an empty sequence.
-            return (intPtr2 != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.IEnumerable<Type>(intPtr3) : null;
+            return (intPtr2 != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.IEnumerable<Type>(intPtr2) : null;
         }
 
         public IFilter(IntPtr pointer)

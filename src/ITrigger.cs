@@ -29,7 +29,7 @@ namespace MELRERO.AllPurpose.ApplicationBusinessFrameworks
             void** ptr = null;
             // Resolved through the receiver's virtual table so the implementing class's
             // SendTrigger runs.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SendTrigger_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SendTrigger_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
             // Rethrows a native exception as a managed one after the call.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }

@@ -42,7 +42,7 @@ namespace MELRERO.AllPurpose.ApplicationBusinessFrameworks.Components
             // Null GameObjects are passed as null native pointers without a check here.
             ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(immediate);
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(delay);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_GameObject_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_GameObject_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -54,7 +54,7 @@ namespace MELRERO.AllPurpose.ApplicationBusinessFrameworks.Components
             IntPtr intPtr = default(IntPtr);
             void** ptr = null;
             // Destroy is final natively, so it is invoked directly without a virtual lookup.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Destroy_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Destroy_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

@@ -23,7 +23,7 @@ public class ActionDeactivatable : Il2CppSystem.Object
         *((IntPtr*)intPtr) = IL2CPP.Il2CppObjectBaseToPtr(activateAction);
         // The native constructor runs on the object allocated by the chained constructor; a null
         // action is passed as a zero pointer.
-        nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref num);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref num);
         // Any exception thrown natively is surfaced here as a managed exception rather than
         // ignored.
         Il2CppException.RaiseExceptionIfNecessary(num);
@@ -37,7 +37,7 @@ public class ActionDeactivatable : Il2CppSystem.Object
         nint num = default(nint);
         void** intPtr = null;
         // No arguments are passed, so the argument array stays null.
-        nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deactivate_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref num);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deactivate_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 

@@ -27,7 +27,7 @@ namespace MELRERO.AllPurpose.ApplicationBusinessFrameworks.Components.Concrete
             IntPtr objectPointer = default;
             void** intPtr = null;
             // The argument pointer is null because Deactivate takes no parameters.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deactivate_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref objectPointer);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deactivate_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref objectPointer);
             // Native exceptions arrive only through objectPointer, so without this check failures
             // would pass silently.
             Il2CppException.RaiseExceptionIfNecessary(objectPointer);
@@ -44,7 +44,7 @@ namespace MELRERO.AllPurpose.ApplicationBusinessFrameworks.Components.Concrete
         {
             IntPtr objectPointer = default;
             void** intPtr = null;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref objectPointer);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref objectPointer);
             Il2CppException.RaiseExceptionIfNecessary(objectPointer);
         }
 
