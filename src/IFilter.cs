@@ -29,13 +29,13 @@ namespace MELRERO.AllPurpose.ApplicationBusinessFrameworks
         public unsafe virtual Il2CppSystem.Collections.Generic.IEnumerable<Type> Filter(Il2CppSystem.Collections.Generic.IEnumerable<Type> candidates)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exc = default(IntPtr);
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(candidates);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Filter_Public_Abstract_Virtual_New_IEnumerable_1_Type_IEnumerable_1_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Filter_Public_Abstract_Virtual_New_IEnumerable_1_Type_IEnumerable_1_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             // A null native result comes back as null, not as an empty sequence.
-            return (intPtr2 != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.IEnumerable<Type>(intPtr2) : null;
+            return (result != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.IEnumerable<Type>(result) : null;
         }
 
         public IFilter(IntPtr pointer)

@@ -28,14 +28,14 @@ namespace MELRERO.AllPurpose.ApplicationBusinessFrameworks
         public unsafe virtual TEntity Load()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exc = default(IntPtr);
             void** ptr = null;
             // No arguments are passed, so the argument array stays null.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Load_Public_Abstract_Virtual_New_TEntity_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Load_Public_Abstract_Virtual_New_TEntity_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native result is converted to TEntity; value types come back boxed and are
             // unboxed here, reference types are wrapped.
-            return IL2CPP.PointerToValueGeneric<TEntity>(intPtr2, isFieldPointer: false, valueTypeWouldBeBoxed: true);
+            return IL2CPP.PointerToValueGeneric<TEntity>(result, isFieldPointer: false, valueTypeWouldBeBoxed: true);
         }
 
         public ILoad(IntPtr pointer)

@@ -37,13 +37,13 @@ namespace MELRERO.AllPurpose.ApplicationBusinessFrameworks.Components
         public unsafe CaptiveDestroyer(GameObject immediate, GameObject delay)
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CaptiveDestroyer>.NativeClassPtr))
         {
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exc = default(IntPtr);
             void** ptr = stackalloc void*[2];
             // Null GameObjects are passed as null native pointers without a check here.
             ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(immediate);
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(delay);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_GameObject_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_GameObject_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         [CallerCount(0)]
@@ -51,11 +51,11 @@ namespace MELRERO.AllPurpose.ApplicationBusinessFrameworks.Components
         public unsafe virtual void Destroy()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exc = default(IntPtr);
             void** ptr = null;
             // Destroy is final natively, so it is invoked directly without a virtual lookup.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Destroy_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Destroy_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         public unsafe GameObject _immediate
@@ -63,16 +63,16 @@ namespace MELRERO.AllPurpose.ApplicationBusinessFrameworks.Components
             get
             {
                 // Field address is the object base plus the field offset from the runtime.
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__immediate));
+                IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__immediate));
                 // A zero field gives null rather than a wrapper around a dead pointer.
-                return (*(IntPtr*)intPtr != IntPtr.Zero) ? new GameObject(*(IntPtr*)intPtr) : null;
+                return (*(IntPtr*)address != IntPtr.Zero) ? new GameObject(*(IntPtr*)address) : null;
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Writes through the GC write barrier so the collector sees the new reference; a
                 // raw store could let it be missed.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__immediate)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__immediate)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -80,13 +80,13 @@ namespace MELRERO.AllPurpose.ApplicationBusinessFrameworks.Components
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__delay));
-                return (*(IntPtr*)intPtr != IntPtr.Zero) ? new GameObject(*(IntPtr*)intPtr) : null;
+                IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__delay));
+                return (*(IntPtr*)address != IntPtr.Zero) ? new GameObject(*(IntPtr*)address) : null;
             }
             set
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__delay)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__delay)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

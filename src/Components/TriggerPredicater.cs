@@ -32,8 +32,8 @@ public class TriggerPredicater : Il2CppSystem.Object
                 // The field has no managed storage. Its offset is looked up at run time and added
                 // to the native object's address, so reads and writes go straight to native
                 // memory. Setting it here also bypasses SendTrigger and ResetTrigger.
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsTriggered);
-                return *(bool*)num;
+                nint address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsTriggered);
+                return *(bool*)address;
             }
         }
         set
@@ -55,8 +55,8 @@ public class TriggerPredicater : Il2CppSystem.Object
         unsafe
         {
             // These methods take no arguments, so the argument array is null.
-            void** intPtr = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendTrigger_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+            void** ptr = null;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendTrigger_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
             // A native exception is captured in exc and rethrown here as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -70,8 +70,8 @@ public class TriggerPredicater : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         unsafe
         {
-            void** intPtr = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LateTick_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+            void** ptr = null;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LateTick_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -84,8 +84,8 @@ public class TriggerPredicater : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         unsafe
         {
-            void** intPtr = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetTrigger_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+            void** ptr = null;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetTrigger_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -98,12 +98,12 @@ public class TriggerPredicater : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         unsafe
         {
-            void** intPtr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Test_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+            void** ptr = null;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Test_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The runtime returns the bool boxed as a native object, so it must be unboxed before
             // it can be read.
-            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
 
@@ -115,8 +115,8 @@ public class TriggerPredicater : Il2CppSystem.Object
         // The allocation in the constructor chain does not run the native constructor; this invoke
         // runs it as a separate step.
         IntPtr exc = default(IntPtr);
-        void** intPtr = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+        void** ptr = null;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -18,15 +18,15 @@ public class ActionDeactivatable : Il2CppSystem.Object
     public unsafe ActionDeactivatable(Il2CppSystem.Action activateAction)
     : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ActionDeactivatable>.NativeClassPtr))
     {
-        nint num = IntPtr.Zero;
-        void** intPtr = stackalloc void*[1];
-        *((IntPtr*)intPtr) = IL2CPP.Il2CppObjectBaseToPtr(activateAction);
+        nint exc = IntPtr.Zero;
+        void** ptr = stackalloc void*[1];
+        *((IntPtr*)ptr) = IL2CPP.Il2CppObjectBaseToPtr(activateAction);
         // The native constructor runs on the object allocated by the chained constructor; a null
         // action is passed as a zero pointer.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref num);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
         // Any exception thrown natively is surfaced here as a managed exception rather than
         // ignored.
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
@@ -34,11 +34,11 @@ public class ActionDeactivatable : Il2CppSystem.Object
     public virtual unsafe void Deactivate()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint num = default(nint);
-        void** intPtr = null;
+        nint exc = default(nint);
+        void** ptr = null;
         // No arguments are passed, so the argument array stays null.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deactivate_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deactivate_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     static ActionDeactivatable()
@@ -71,11 +71,11 @@ public class ActionDeactivatable : Il2CppSystem.Object
         }
         set
         {
-            nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The write barrier is needed so the native garbage collector sees the new reference;
             // a plain pointer store could let the action be collected while still referenced. A
             // null value stores a zero pointer.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_activateAction)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (nint)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_activateAction)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

@@ -24,13 +24,13 @@ namespace MELRERO.AllPurpose.ApplicationBusinessFrameworks.Components.Concrete
         public virtual unsafe void Deactivate()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr objectPointer = default;
-            void** intPtr = null;
+            IntPtr exc = default;
+            void** ptr = null;
             // The argument pointer is null because Deactivate takes no parameters.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deactivate_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref objectPointer);
-            // Native exceptions arrive only through objectPointer, so without this check failures
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deactivate_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+            // Native exceptions arrive only through exc, so without this check failures
             // would pass silently.
-            Il2CppException.RaiseExceptionIfNecessary(objectPointer);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
@@ -42,10 +42,10 @@ namespace MELRERO.AllPurpose.ApplicationBusinessFrameworks.Components.Concrete
         public unsafe NullDeactivatable()
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NullDeactivatable>.NativeClassPtr))
         {
-            IntPtr objectPointer = default;
-            void** intPtr = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref objectPointer);
-            Il2CppException.RaiseExceptionIfNecessary(objectPointer);
+            IntPtr exc = default;
+            void** ptr = null;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         static NullDeactivatable()
