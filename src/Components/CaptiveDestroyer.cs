@@ -63,7 +63,7 @@ namespace MELRERO.AllPurpose.ApplicationBusinessFrameworks.Components
             get
             {
                 // Field address is the object base plus the field offset from the runtime.
-                IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__immediate));
+                IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__immediate));
                 // A zero field gives null rather than a wrapper around a dead pointer.
                 return (*(IntPtr*)address != IntPtr.Zero) ? new GameObject(*(IntPtr*)address) : null;
             }
@@ -72,7 +72,7 @@ namespace MELRERO.AllPurpose.ApplicationBusinessFrameworks.Components
                 IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Writes through the GC write barrier so the collector sees the new reference; a
                 // raw store could let it be missed.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__immediate)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__immediate)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -80,13 +80,13 @@ namespace MELRERO.AllPurpose.ApplicationBusinessFrameworks.Components
         {
             get
             {
-                IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__delay));
+                IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__delay));
                 return (*(IntPtr*)address != IntPtr.Zero) ? new GameObject(*(IntPtr*)address) : null;
             }
             set
             {
                 IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__delay)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__delay)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

@@ -63,7 +63,7 @@ public class ActionDeactivatable : Il2CppSystem.Object
     {
         get
         {
-            nint address = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_activateAction));
+            nint address = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_activateAction));
             nint pointer = *(nint*)address;
             // A zero field reads back as null, so an unset action never yields a wrapper around a
             // null pointer.
@@ -75,7 +75,7 @@ public class ActionDeactivatable : Il2CppSystem.Object
             // The write barrier is needed so the native garbage collector sees the new reference;
             // a plain pointer store could let the action be collected while still referenced. A
             // null value stores a zero pointer.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (nint)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_activateAction)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (nint)((byte*)obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_activateAction)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }
